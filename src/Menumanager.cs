@@ -37,7 +37,7 @@ public class Menumanager : MonoBehaviour {
 		infomenu.SetActive (true);
 	}
 	/// <summary>
-	/// Only hides the info panel.
+	/// Hides the info panel and shows the main menu.
 	/// </summary>
 	public void Back()
 	{
